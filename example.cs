@@ -1,0 +1,4 @@
+#:project src/Sources/SdLib
+foreach (ProcInfo p in Shooter.procs(args[0])) {
+	Console.WriteLine(p.exe);
+}

@@ -1,0 +1,43 @@
+using System.Diagnostics;
+
+public class Δ {
+	public static ProcInfo info(uint pid) {
+		ProcInfo info = new ProcInfo();
+		try {
+			info.exe = Process.GetProcessById((int)pid).MainModule.FileName;
+		} catch {
+		}
+		return info;
+	}
+}
+
+public class ProcInfo {
+	public string exe = "";
+}
+
+public partial class Shooter {
+	internal class ak {
+		public uint[] eh;
+		public int ef;
+		public int eg;
+		public string ei;
+	}
+
+	internal sealed partial class at {
+		private ak owner;
+
+		public at(ak e) {
+			this.owner = e;
+		}
+
+		public override IEnumerator<ProcInfo> GetEnumerator() {
+			return new Enumerator(this.owner);
+		}
+	}
+
+	public static IEnumerable<ProcInfo> procs(string name) {
+		ak e = new ak { eh = Process.GetProcesses().Select(p => (uint)p.Id).ToArray(), eg = sizeof(uint), ei = name };
+		e.ef = e.eh.Length * e.eg;
+		return new at(e);
+	}
+}
