@@ -14,7 +14,7 @@ public partial class Shooter : Δ {
 			}
 			
 			public virtual void Reset() {
-				this.processIds = ((System.Collections.IEnumerable)Boo.Lang.Runtime.RuntimeServices.GetRange2(this.owner.eh, 0, checked((int)((long)unchecked((int)this.owner.ef) / (long)this.owner.eg)))).GetEnumerator();
+				this.processIds = Boo.Lang.Runtime.RuntimeServices.GetRange2(this.owner.eh, 0, this.owner.ef / this.owner.eg).GetEnumerator();
 			}
 			
 			object System.Collections.IEnumerator.Current {
@@ -33,7 +33,7 @@ public partial class Shooter : Δ {
 				while (processIds.MoveNext()) {
 					uint pid = Boo.Lang.Runtime.RuntimeServices.UnboxUInt32(this.processIds.Current);
 					{
-						if ((info(pid).exe.IndexOf(this.owner.ei) > -1)) {
+						if (info(pid).exe.IndexOf(this.owner.ei) > -1) {
 							this.current = info(pid);
 							return true;
 						}
