@@ -17,10 +17,10 @@ public class ProcInfo {
 
 public partial class Shooter {
 	internal class ak {
-		public uint[] eh;
-		public int ef;
-		public int eg;
-		public string ei;
+		public uint[] processIds;
+		public int byteCount;
+		public int idSize;
+		public string name;
 	}
 
 	internal sealed partial class at {
@@ -36,8 +36,8 @@ public partial class Shooter {
 	}
 
 	public static IEnumerable<ProcInfo> procs(string name) {
-		ak e = new ak { eh = Process.GetProcesses().Select(p => (uint)p.Id).ToArray(), eg = sizeof(uint), ei = name };
-		e.ef = e.eh.Length * e.eg;
+		ak e = new ak { processIds = Process.GetProcesses().Select(p => (uint)p.Id).ToArray(), idSize = sizeof(uint), name = name };
+		e.byteCount = e.processIds.Length * e.idSize;
 		return new at(e);
 	}
 }

@@ -14,7 +14,7 @@ public partial class Shooter : Δ {
 			}
 			
 			public virtual void Reset() {
-				this.processIds = Boo.Lang.Runtime.RuntimeServices.GetRange2(this.owner.eh, 0, this.owner.ef / this.owner.eg).GetEnumerator();
+				this.processIds = Boo.Lang.Runtime.RuntimeServices.GetRange2(this.owner.processIds, 0, this.owner.byteCount / this.owner.idSize).GetEnumerator();
 			}
 			
 			object System.Collections.IEnumerator.Current {
@@ -33,7 +33,7 @@ public partial class Shooter : Δ {
 				while (processIds.MoveNext()) {
 					uint pid = Boo.Lang.Runtime.RuntimeServices.UnboxUInt32(this.processIds.Current);
 					{
-						if (info(pid).exe.IndexOf(this.owner.ei) > -1) {
+						if (info(pid).exe.IndexOf(this.owner.name) > -1) {
 							this.current = info(pid);
 							return true;
 						}
