@@ -16,7 +16,7 @@ public class ProcInfo {
 }
 
 public partial class Shooter {
-	internal class ak {
+	internal class Search {
 		public uint[] processIds;
 		public int byteCount;
 		public int idSize;
@@ -24,9 +24,9 @@ public partial class Shooter {
 	}
 
 	internal sealed partial class at {
-		private ak owner;
+		private Search owner;
 
-		public at(ak e) {
+		public at(Search e) {
 			this.owner = e;
 		}
 
@@ -36,7 +36,7 @@ public partial class Shooter {
 	}
 
 	public static IEnumerable<ProcInfo> procs(string name) {
-		ak e = new ak { processIds = Process.GetProcesses().Select(p => (uint)p.Id).ToArray(), idSize = sizeof(uint), name = name };
+		Search e = new Search { processIds = Process.GetProcesses().Select(p => (uint)p.Id).ToArray(), idSize = sizeof(uint), name = name };
 		e.byteCount = e.processIds.Length * e.idSize;
 		return new at(e);
 	}

@@ -4,11 +4,11 @@ public partial class Shooter : Δ {
 	internal sealed partial class at : Boo.Lang.GenericGenerator<ProcInfo> {
 		[System.Serializable()]
 		internal class Enumerator : System.Collections.Generic.IEnumerator<ProcInfo>, System.ICloneable, System.IDisposable {
-			private Shooter.ak owner;
+			private Shooter.Search owner;
 			private System.Collections.IEnumerator processIds;
 			private ProcInfo current;
 			
-			public Enumerator(Shooter.ak e) {
+			public Enumerator(Shooter.Search e) {
 				this.owner = e;
 				Reset();
 			}
